@@ -1017,18 +1017,18 @@ namespace AxisDigitalLibrary
 				ocx.RotationDesiredSpacing = value;
 			}
 		}
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnKeyPressEventHandler OnKeyPress;
+		public event IiSwitchRotaryXEvents_OnKeyPressEventHandler OnKeyPress;
 		public event System.EventHandler OnPositionChange;
 		public event System.EventHandler OnClick;
 		public event System.EventHandler OnDblClick;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnMouseDownEventHandler OnMouseDown;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnMouseMoveEventHandler OnMouseMove;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnMouseUpEventHandler OnMouseUp;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnKeyDownEventHandler OnKeyDown;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnKeyUpEventHandler OnKeyUp;
+		public event IiSwitchRotaryXEvents_OnMouseDownEventHandler OnMouseDown;
+		public event IiSwitchRotaryXEvents_OnMouseMoveEventHandler OnMouseMove;
+		public event IiSwitchRotaryXEvents_OnMouseUpEventHandler OnMouseUp;
+		public event IiSwitchRotaryXEvents_OnKeyDownEventHandler OnKeyDown;
+		public event IiSwitchRotaryXEvents_OnKeyUpEventHandler OnKeyUp;
 		public event System.EventHandler OnPositionChangeUser;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnNewOPCDataEventHandler OnNewOPCData;
-		public event isDigitalLibrary.IiSwitchRotaryXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
+		public event IiSwitchRotaryXEvents_OnNewOPCDataEventHandler OnNewOPCData;
+		public event IiSwitchRotaryXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
 		public event System.EventHandler OnPositionChangeFinished;
 
 		public virtual void SetOPCItemData(int index, object value)
@@ -1517,7 +1517,7 @@ namespace AxisDigitalLibrary
 			}
 		}
 
-		internal void RaiseOnOnKeyPress(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnKeyPressEvent e)
+		internal void RaiseOnOnKeyPress(object sender, IiSwitchRotaryXEvents_OnKeyPressEvent e)
 		{
 			if(OnKeyPress != null)
 			{
@@ -1545,35 +1545,35 @@ namespace AxisDigitalLibrary
 				OnDblClick(sender, e);
 			}
 		}
-		internal void RaiseOnOnMouseDown(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnMouseDownEvent e)
+		internal void RaiseOnOnMouseDown(object sender, IiSwitchRotaryXEvents_OnMouseDownEvent e)
 		{
 			if(OnMouseDown != null)
 			{
 				OnMouseDown(sender, e);
 			}
 		}
-		internal void RaiseOnOnMouseMove(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnMouseMoveEvent e)
+		internal void RaiseOnOnMouseMove(object sender, IiSwitchRotaryXEvents_OnMouseMoveEvent e)
 		{
 			if(OnMouseMove != null)
 			{
 				OnMouseMove(sender, e);
 			}
 		}
-		internal void RaiseOnOnMouseUp(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnMouseUpEvent e)
+		internal void RaiseOnOnMouseUp(object sender, IiSwitchRotaryXEvents_OnMouseUpEvent e)
 		{
 			if(OnMouseUp != null)
 			{
 				OnMouseUp(sender, e);
 			}
 		}
-		internal void RaiseOnOnKeyDown(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnKeyDownEvent e)
+		internal void RaiseOnOnKeyDown(object sender, IiSwitchRotaryXEvents_OnKeyDownEvent e)
 		{
 			if(OnKeyDown != null)
 			{
 				OnKeyDown(sender, e);
 			}
 		}
-		internal void RaiseOnOnKeyUp(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnKeyUpEvent e)
+		internal void RaiseOnOnKeyUp(object sender, IiSwitchRotaryXEvents_OnKeyUpEvent e)
 		{
 			if(OnKeyUp != null)
 			{
@@ -1587,14 +1587,14 @@ namespace AxisDigitalLibrary
 				OnPositionChangeUser(sender, e);
 			}
 		}
-		internal void RaiseOnOnNewOPCData(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnNewOPCDataEvent e)
+		internal void RaiseOnOnNewOPCData(object sender, IiSwitchRotaryXEvents_OnNewOPCDataEvent e)
 		{
 			if(OnNewOPCData != null)
 			{
 				OnNewOPCData(sender, e);
 			}
 		}
-		internal void RaiseOnOnBeforeNewOPCData(object sender, isDigitalLibrary.IiSwitchRotaryXEvents_OnBeforeNewOPCDataEvent e)
+		internal void RaiseOnOnBeforeNewOPCData(object sender, IiSwitchRotaryXEvents_OnBeforeNewOPCDataEvent e)
 		{
 			if(OnBeforeNewOPCData != null)
 			{
