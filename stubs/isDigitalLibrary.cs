@@ -250,7 +250,7 @@ namespace isDigitalLibrary
 
     public enum TxiBevelStyle { }
     public enum TxiClockHourStyle { }
-    public enum TxiCountDirection { }
+    public enum TxiCountDirection { Up, Down }
     public enum TxSevenSegmentCharacter { }
     public enum TxiLabelAlignment { }
     public enum TxiRotaryStartDegrees { }

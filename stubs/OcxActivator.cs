@@ -1,0 +1,34 @@
+// Stand-in for COM's ActiveX activation, which Mono's AxHost does not do off Windows: it creates the
+// stand-in control registered for a wrapper's CLSID, puts it where the wrapper's GetOcx() reads it, calls
+// the wrapper's own AttachInterfaces and CreateSink, and advises the event multicaster that CreateSink made
+// to the control, as a connection point would. Reflection reaches AxHost's private field and protected
+// methods, and the wrapper's eventMulticaster field.
+namespace isDigitalLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Reflection;
+    using System.Windows.Forms;
+
+    public static class OcxActivator
+    {
+        private const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private static readonly Dictionary<Guid, Type> registered = new Dictionary<Guid, Type>
+        {
+            { new Guid("0A362370-2E5E-11D3-85BF-00105AC8B715"), typeof(iSevenSegmentClockX) },
+        };
+
+        // Returns the stand-in control now behind the wrapper.
+        public static iControlX Activate(AxHost wrapper)
+        {
+            var clsid = (AxHost.ClsidAttribute)Attribute.GetCustomAttribute(wrapper.GetType(), typeof(AxHost.ClsidAttribute));
+            var control = (iControlX)Activator.CreateInstance(registered[new Guid(clsid.Value)]);
+            typeof(AxHost).GetField("instance", Instance).SetValue(wrapper, control);
+            typeof(AxHost).GetMethod("AttachInterfaces", Instance).Invoke(wrapper, null);
+            typeof(AxHost).GetMethod("CreateSink", Instance).Invoke(wrapper, null);
+            control.Advise((IiControlXEvents)wrapper.GetType().GetField("eventMulticaster", Instance).GetValue(wrapper));
+            return control;
+        }
+    }
+}
