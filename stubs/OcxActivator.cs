@@ -17,6 +17,11 @@ namespace isDigitalLibrary
         private static readonly Dictionary<Guid, Type> registered = new Dictionary<Guid, Type>
         {
             { new Guid("0A362370-2E5E-11D3-85BF-00105AC8B715"), typeof(iSevenSegmentClockX) },
+            { new Guid("0a362366-2e5e-11d3-85bf-00105ac8b715"), typeof(iSevenSegmentCharacterX) },
+            { new Guid("46b4aaa4-2e6b-11d3-85bf-00105ac8b715"), typeof(iSwitchRotaryX) },
+            { new Guid("8fb1df7e-747f-44ca-a5ae-6b0082f299b2"), typeof(iSwitchPanelX) },
+            { new Guid("3f1bc10e-ba0b-4b88-a231-7e4d4687e2c2"), typeof(iModeComboBoxX) },
+            { new Guid("a4a23e05-fb85-47ea-b551-f7ab70cb2252"), typeof(iIntegerOutputX) },
         };
 
         // Returns the stand-in control now behind the wrapper.

@@ -5,7 +5,7 @@ namespace isDigitalLibrary
     using System;
     using System.Threading;
 
-    public class iSevenSegmentClockX : iControlX, IiSevenSegmentClockX
+    public class iSevenSegmentClockX : iSevenSegmentX, IiSevenSegmentClockX
     {
         private const int SecondsPerDay = 24 * 60 * 60;
 
@@ -92,17 +92,6 @@ namespace isDigitalLibrary
         public bool ShowSeconds { get => Get<bool>(); set => Set(value); }
         public bool ShowHours { get => Get<bool>(); set => Set(value); }
         public TxiClockHourStyle HourStyle { get => Get<TxiClockHourStyle>(); set => Set(value); }
-        public bool AutoSize { get => Get<bool>(); set => Set(value); }
         public int DigitSpacing { get => Get<int>(); set => Set(value); }
-        public int SegmentMargin { get => Get<int>(); set => Set(value); }
-        public uint SegmentColor { get => Get<uint>(); set => Set(value); }
-        public int SegmentSeperation { get => Get<int>(); set => Set(value); }
-        public int SegmentSize { get => Get<int>(); set => Set(value); }
-        public bool ShowOffSegments { get => Get<bool>(); set => Set(value); }
-        public uint SegmentOffColor { get => Get<uint>(); set => Set(value); }
-        public bool AutoSegmentOffColor { get => Get<bool>(); set => Set(value); }
-        public bool PowerOff { get => Get<bool>(); set => Set(value); }
-        public bool Transparent { get => Get<bool>(); set => Set(value); }
-        public TxiBevelStyle BorderStyle { get => Get<TxiBevelStyle>(); set => Set(value); }
     }
 }

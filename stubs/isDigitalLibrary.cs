@@ -1,6 +1,6 @@
 // Stand-in for the type library of the isDigitalLibrary ActiveX controls (the OCX), which is not here.
 // Written from the wrappers in src/: the interfaces hold exactly the members those wrappers and their
-// event multicasters call, and the enums the values the stand-in controls use.
+// event multicasters call, and the enums hold the values that the stand-in controls use.
 namespace isDigitalLibrary
 {
     using stdole;
@@ -69,19 +69,10 @@ namespace isDigitalLibrary
         void SetOPCItemUpdateRate(int index, int value);
     }
 
-    public interface IiSevenSegmentClockX : IiControlX
+    // The members that both seven-segment controls' interfaces have.
+    public interface IiSevenSegmentX : IiControlX
     {
-        double Time { get; set; }
-        int Hours { get; set; }
-        int Minutes { get; set; }
-        int Seconds { get; set; }
-        bool ShowSeconds { get; set; }
-        bool ShowHours { get; set; }
-        TxiClockHourStyle HourStyle { get; set; }
-        TxiCountDirection CountDirection { get; set; }
-        bool CountTimerEnabled { get; set; }
         bool AutoSize { get; set; }
-        int DigitSpacing { get; set; }
         int SegmentMargin { get; set; }
         uint SegmentColor { get; set; }
         int SegmentSeperation { get; set; }
@@ -92,13 +83,27 @@ namespace isDigitalLibrary
         bool PowerOff { get; set; }
         bool Transparent { get; set; }
         TxiBevelStyle BorderStyle { get; set; }
+    }
+
+    public interface IiSevenSegmentClockX : IiSevenSegmentX
+    {
+        double Time { get; set; }
+        int Hours { get; set; }
+        int Minutes { get; set; }
+        int Seconds { get; set; }
+        bool ShowSeconds { get; set; }
+        bool ShowHours { get; set; }
+        TxiClockHourStyle HourStyle { get; set; }
+        TxiCountDirection CountDirection { get; set; }
+        bool CountTimerEnabled { get; set; }
+        int DigitSpacing { get; set; }
 
         void SetTimeNoEvent(double value);
         void ResetToZero();
         void SetTimeInSeconds(int value);
     }
 
-    public interface IiSevenSegmentCharacterX : IiControlX
+    public interface IiSevenSegmentCharacterX : IiSevenSegmentX
     {
         short Character { get; set; }
         TxSevenSegmentCharacter Value { get; set; }
@@ -111,17 +116,6 @@ namespace isDigitalLibrary
         bool SegEOn { get; set; }
         bool SegFOn { get; set; }
         bool SegGOn { get; set; }
-        bool AutoSize { get; set; }
-        int SegmentMargin { get; set; }
-        uint SegmentColor { get; set; }
-        int SegmentSeperation { get; set; }
-        int SegmentSize { get; set; }
-        bool ShowOffSegments { get; set; }
-        uint SegmentOffColor { get; set; }
-        bool AutoSegmentOffColor { get; set; }
-        bool PowerOff { get; set; }
-        bool Transparent { get; set; }
-        TxiBevelStyle BorderStyle { get; set; }
 
         TxSevenSegmentCharacter ConvertCharacterToValue(string aChar);
         void SetSegmentBits(int value);
@@ -232,7 +226,8 @@ namespace isDigitalLibrary
         void OnPositionChangeUser();
     }
 
-    public interface IiModeComboBoxXEvents : IiControlXEvents
+    // The events that both the mode combo box's and the integer output's event interfaces have.
+    public interface IiValueXEvents : IiControlXEvents
     {
         void OnChange();
         void OnChangeUser();
@@ -240,18 +235,23 @@ namespace isDigitalLibrary
         void OnBeforeUserChange(int oldValue, ref int newValue, ref bool canChange);
     }
 
-    public interface IiIntegerOutputXEvents : IiControlXEvents
+    public interface IiModeComboBoxXEvents : IiValueXEvents
     {
-        void OnChange();
-        void OnChangeUser();
-        void OnBeforeChange(int oldValue, ref int newValue, ref bool canChange);
-        void OnBeforeUserChange(int oldValue, ref int newValue, ref bool canChange);
+    }
+
+    public interface IiIntegerOutputXEvents : IiValueXEvents
+    {
     }
 
     public enum TxiBevelStyle { }
     public enum TxiClockHourStyle { }
     public enum TxiCountDirection { Up, Down }
-    public enum TxSevenSegmentCharacter { }
+    public enum TxSevenSegmentCharacter
+    {
+        Char0, Char1, Char2, Char3, Char4, Char5, Char6, Char7, Char8, Char9,
+        CharA, CharB, CharC, CharD, CharE, CharF, CharG, CharH, CharI, CharJ, CharL,
+        CharN, CharO, CharP, CharQ, CharR, CharS, CharT, CharU, CharY, Blank, Minus
+    }
     public enum TxiLabelAlignment { }
     public enum TxiRotaryStartDegrees { }
     public enum TxiSwitchRotaryPointerStyle { }
