@@ -2,17 +2,14 @@
 // three captions, and the position it is at.
 namespace isDigitalLibrary
 {
-    using System;
     using stdole;
 
-    public class iSwitchPanelX : iControlX, IiSwitchPanelX
+    public class iSwitchPanelX : iSwitchX, IiSwitchPanelX
     {
         public iSwitchPanelX()
         {
             PositionCount = 3;
         }
-
-        private IiSwitchPanelXEvents PanelEvents => Events as IiSwitchPanelXEvents;
 
         public int PositionCount
         {
@@ -24,18 +21,7 @@ namespace isDigitalLibrary
             }
         }
 
-        // The position stays within the positions.
-        public int Position
-        {
-            get => Get<int>();
-            set
-            {
-                value = Math.Max(0, Math.Min(value, PositionCount - 1));
-                if (value == Position) { return; }
-                Set(value);
-                PanelEvents?.OnPositionChange();
-            }
-        }
+        protected override int Positions => PositionCount;
 
         public string PositionCaption1 { get => Get<string>(); set => Set(value); }
         public string PositionCaption2 { get => Get<string>(); set => Set(value); }

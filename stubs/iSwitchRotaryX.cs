@@ -2,13 +2,10 @@
 // comma-separated list of labels, and the position it is at.
 namespace isDigitalLibrary
 {
-    using System;
     using stdole;
 
-    public class iSwitchRotaryX : iControlX, IiSwitchRotaryX
+    public class iSwitchRotaryX : iSwitchX, IiSwitchRotaryX
     {
-        private IiSwitchRotaryXEvents RotaryEvents => Events as IiSwitchRotaryXEvents;
-
         public string PositionLabels
         {
             get => Get<string>() ?? "";
@@ -24,20 +21,8 @@ namespace isDigitalLibrary
         public int PositionLabelCount => Labels.Length;
         public string GetPositionLabel(int index) => Labels[index];
 
-        // The position stays within the labels.
-        private int Within(int value) => Math.Max(0, Math.Min(value, PositionLabelCount - 1));
-
-        public int Position
-        {
-            get => Get<int>();
-            set
-            {
-                value = Within(value);
-                if (value == Position) { return; }
-                Set(value);
-                RotaryEvents?.OnPositionChange();
-            }
-        }
+        // A position for each label.
+        protected override int Positions => PositionLabelCount;
 
         public void SetPositionNoEvent(int value) => Set(Within(value), nameof(Position));
 

@@ -213,17 +213,20 @@ namespace isDigitalLibrary
     {
     }
 
-    public interface IiSwitchRotaryXEvents : IiControlXEvents
+    // The events that both switches' event interfaces have.
+    public interface IiSwitchXEvents : IiControlXEvents
     {
         void OnPositionChange();
         void OnPositionChangeUser();
+    }
+
+    public interface IiSwitchRotaryXEvents : IiSwitchXEvents
+    {
         void OnPositionChangeFinished();
     }
 
-    public interface IiSwitchPanelXEvents : IiControlXEvents
+    public interface IiSwitchPanelXEvents : IiSwitchXEvents
     {
-        void OnPositionChange();
-        void OnPositionChangeUser();
     }
 
     // The events that both the mode combo box's and the integer output's event interfaces have.
