@@ -1,5 +1,5 @@
 // Stand-in for the part that both isDigitalLibrary switch controls (the OCX, not here) have: the position
-// they are at, which stays within their positions.
+// they are at, which stays within their positions, and the user's turn of it.
 namespace isDigitalLibrary
 {
     using System;
@@ -21,6 +21,15 @@ namespace isDigitalLibrary
                 Set(value);
                 (Events as IiSwitchXEvents)?.OnPositionChange();
             }
+        }
+
+        // The user turns the switch to a position and lets go of the pointer.
+        public void TurnByUser(int position)
+        {
+            int before = Position;
+            Position = position;
+            if (Position != before) { (Events as IiSwitchXEvents)?.OnPositionChangeUser(); }
+            (Events as IiSwitchRotaryXEvents)?.OnPositionChangeFinished();
         }
     }
 }

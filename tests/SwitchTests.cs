@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using AxisDigitalLibrary;
+using isDigitalLibrary;
 using Xunit;
 
 public class SwitchTests
@@ -23,6 +25,15 @@ public class SwitchTests
 
         rotary.PositionLabels = "Off,On";
         Assert.Equal((1, 2), (rotary.Position, changes));
+
+        var control = (iSwitchRotaryX)rotary.GetOcx();
+        var events = new List<string>();
+        rotary.OnPositionChange += (sender, e) => events.Add($"Change {rotary.Position}");
+        rotary.OnPositionChangeUser += (sender, e) => events.Add($"User {rotary.Position}");
+        rotary.OnPositionChangeFinished += (sender, e) => events.Add($"Finished {rotary.Position}");
+        control.TurnByUser(0);
+        control.TurnByUser(-3);
+        Assert.Equal(new[] { "Change 0", "User 0", "Finished 0", "Finished 0" }, events);
     }
 
     [Fact]
@@ -43,5 +54,13 @@ public class SwitchTests
         panel.PositionCount = 2;
         Assert.Equal((1, 2), (panel.Position, changes));
         Assert.Equal("Auto", panel.PositionCaption3);
+
+        var control = (iSwitchPanelX)panel.GetOcx();
+        var events = new List<string>();
+        panel.OnPositionChange += (sender, e) => events.Add($"Change {panel.Position}");
+        panel.OnPositionChangeUser += (sender, e) => events.Add($"User {panel.Position}");
+        control.TurnByUser(0);
+        control.TurnByUser(0);
+        Assert.Equal(new[] { "Change 0", "User 0" }, events);
     }
 }
