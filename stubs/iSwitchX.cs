@@ -9,6 +9,8 @@ namespace isDigitalLibrary
         // How many positions the switch has.
         protected abstract int Positions { get; }
 
+        private IiSwitchXEvents SwitchEvents => Events as IiSwitchXEvents;
+
         protected int Within(int value) => Math.Max(0, Math.Min(value, Positions - 1));
 
         public int Position
@@ -19,7 +21,7 @@ namespace isDigitalLibrary
                 value = Within(value);
                 if (value == Position) { return; }
                 Set(value);
-                (Events as IiSwitchXEvents)?.OnPositionChange();
+                SwitchEvents?.OnPositionChange();
             }
         }
 
@@ -28,7 +30,7 @@ namespace isDigitalLibrary
         {
             int before = Position;
             Position = position;
-            if (Position != before) { (Events as IiSwitchXEvents)?.OnPositionChangeUser(); }
+            if (Position != before) { SwitchEvents?.OnPositionChangeUser(); }
             (Events as IiSwitchRotaryXEvents)?.OnPositionChangeFinished();
         }
     }
