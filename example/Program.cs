@@ -7,7 +7,7 @@ static class Program
 {
     static int Main(string[] args)
     {
-        if (args.Length != 3)
+        if (args.Length != 3 || !int.TryParse(args[0], out int hours) || !int.TryParse(args[1], out int minutes) || !int.TryParse(args[2], out int seconds))
         {
             Console.Error.WriteLine("usage: ClockExample.exe HOURS MINUTES SECONDS");
             return 2;
@@ -17,9 +17,9 @@ static class Program
         OcxActivator.Activate(clock);
         clock.OnValueChange += (sender, e) => Console.WriteLine("OnValueChange: Time = {0}", clock.Time);
 
-        clock.Hours = int.Parse(args[0]);
-        clock.Minutes = int.Parse(args[1]);
-        clock.Seconds = int.Parse(args[2]);
+        clock.Hours = hours;
+        clock.Minutes = minutes;
+        clock.Seconds = seconds;
 
         Console.WriteLine("Hours = {0}, Minutes = {1}, Seconds = {2}, Time = {3}", clock.Hours, clock.Minutes, clock.Seconds, clock.Time);
         return 0;
