@@ -25,7 +25,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)1)
+		 DispId(1)
 		]
 		public virtual isDigitalLibrary.TxiLabelAlignment PositionLabelAlignment
 		{
@@ -50,7 +50,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)2)
+		 DispId(2)
 		]
 		public virtual isDigitalLibrary.TxiRotaryStartDegrees RotationStartDegrees
 		{
@@ -75,7 +75,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)3)
+		 DispId(3)
 		]
 		public virtual int PointerLength
 		{
@@ -100,7 +100,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)4)
+		 DispId(4)
 		]
 		public virtual int PointerHeight
 		{
@@ -125,7 +125,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)5)
+		 DispId(5)
 		]
 		public virtual isDigitalLibrary.TxiSwitchRotaryPointerStyle PointerStyle
 		{
@@ -151,7 +151,7 @@ namespace AxisDigitalLibrary
 		[
 		 ComAliasName("System.UInt32"),
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)6)
+		 DispId(6)
 		]
 		public virtual System.Drawing.Color BackGroundColor
 		{
@@ -161,7 +161,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)GetColorFromOleColor(ocx.BackGroundColor);
+				return GetColorFromOleColor(ocx.BackGroundColor);
 			}
 			
 			set
@@ -176,7 +176,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)7)
+		 DispId(7)
 		]
 		public virtual int OffsetX
 		{
@@ -201,7 +201,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)8)
+		 DispId(8)
 		]
 		public virtual int OffsetY
 		{
@@ -226,7 +226,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)9)
+		 DispId(9)
 		]
 		public virtual int PositionLabelCount
 		{
@@ -243,7 +243,7 @@ namespace AxisDigitalLibrary
 		[
 		 Bindable(BindableSupport.Default),
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)10)
+		 DispId(10)
 		]
 		public virtual int Position
 		{
@@ -268,7 +268,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)11)
+		 DispId(11)
 		]
 		public virtual string PositionLabels
 		{
@@ -293,7 +293,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)12)
+		 DispId(12)
 		]
 		public virtual int PositionLabelMargin
 		{
@@ -319,7 +319,7 @@ namespace AxisDigitalLibrary
 		[
 		 ComAliasName("stdole.IFontDisp"),
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)13)
+		 DispId(13)
 		]
 		public virtual System.Drawing.Font PositionLabelInactiveFont
 		{
@@ -338,14 +338,14 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PositionLabelInactiveFont", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.PositionLabelInactiveFont = (stdole.IFontDisp)GetIFontFromFont((Font)value);
+				ocx.PositionLabelInactiveFont = (stdole.IFontDisp)GetIFontFromFont(value);
 			}
 		}
 
 		[
 		 ComAliasName("stdole.IFontDisp"),
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)14)
+		 DispId(14)
 		]
 		public virtual System.Drawing.Font PositionLabelActiveFont
 		{
@@ -364,13 +364,13 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PositionLabelActiveFont", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.PositionLabelActiveFont = (stdole.IFontDisp)GetIFontFromFont((Font)value);
+				ocx.PositionLabelActiveFont = (stdole.IFontDisp)GetIFontFromFont(value);
 			}
 		}
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)15)
+		 DispId(15)
 		]
 		public virtual int PositionIndicatorSize
 		{
@@ -395,7 +395,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)16)
+		 DispId(16)
 		]
 		public virtual int PositionIndicatorMargin
 		{
@@ -421,7 +421,7 @@ namespace AxisDigitalLibrary
 		[
 		 ComAliasName("System.UInt32"),
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)17)
+		 DispId(17)
 		]
 		public virtual System.Drawing.Color PositionIndicatorColor
 		{
@@ -431,7 +431,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PositionIndicatorColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)GetColorFromOleColor(ocx.PositionIndicatorColor);
+				return GetColorFromOleColor(ocx.PositionIndicatorColor);
 			}
 			
 			set
@@ -446,7 +446,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)18)
+		 DispId(18)
 		]
 		public virtual bool ShowPositionIndicators
 		{
@@ -471,7 +471,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)19)
+		 DispId(19)
 		]
 		public virtual bool ShowPositionLabels
 		{
@@ -496,7 +496,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)20)
+		 DispId(20)
 		]
 		public virtual isDigitalLibrary.TxiBevelStyle PositionIndicatorBevelStyle
 		{
@@ -521,7 +521,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)21)
+		 DispId(21)
 		]
 		public virtual bool ShowFocusRect
 		{
@@ -546,7 +546,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)22)
+		 DispId(22)
 		]
 		public virtual int KeyArrowStepSize
 		{
@@ -571,7 +571,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)23)
+		 DispId(23)
 		]
 		public virtual int KeyPageStepSize
 		{
@@ -597,7 +597,7 @@ namespace AxisDigitalLibrary
 		[
 		 Browsable(false),
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)24)
+		 DispId(24)
 		]
 		public virtual isDigitalLibrary.TxiBevelStyle BorderStyle
 		{
@@ -622,7 +622,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)25)
+		 DispId(25)
 		]
 		public virtual bool CtlVisible
 		{
@@ -675,7 +675,7 @@ namespace AxisDigitalLibrary
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
 		 ComAliasName("System.UInt32"),
-		 DispId((int)56)
+		 DispId(56)
 		]
 		public virtual System.Drawing.Color PositionLabelActiveFontColor
 		{
@@ -685,7 +685,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PositionLabelActiveFontColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)GetColorFromOleColor(ocx.PositionLabelActiveFontColor);
+				return GetColorFromOleColor(ocx.PositionLabelActiveFontColor);
 			}
 			
 			set
@@ -700,7 +700,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)57),
+		 DispId(57),
 		 ComAliasName("System.UInt32")
 		]
 		public virtual System.Drawing.Color PositionLabelInactiveFontColor
@@ -711,7 +711,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PositionLabelInactiveFontColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)GetColorFromOleColor(ocx.PositionLabelInactiveFontColor);
+				return GetColorFromOleColor(ocx.PositionLabelInactiveFontColor);
 			}
 			
 			set
@@ -727,7 +727,7 @@ namespace AxisDigitalLibrary
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
 		 ComAliasName("stdole.IPictureDisp"),
-		 DispId((int)26)
+		 DispId(26)
 		]
 		public virtual System.Drawing.Image BackGroundPicture
 		{
@@ -746,13 +746,13 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.BackGroundPicture = (stdole.IPictureDisp)GetIPictureFromPicture((System.Drawing.Image)value);
+				ocx.BackGroundPicture = (stdole.IPictureDisp)GetIPictureFromPicture(value);
 			}
 		}
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)29)
+		 DispId(29)
 		]
 		public virtual bool Transparent
 		{
@@ -777,7 +777,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)35)
+		 DispId(35)
 		]
 		public virtual isDigitalLibrary.TxiRotaryMouseControlStyle MouseControlStyle
 		{
@@ -802,7 +802,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)36)
+		 DispId(36)
 		]
 		public virtual int UpdateFrameRate
 		{
@@ -827,7 +827,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)37)
+		 DispId(37)
 		]
 		public virtual int ComponentHandle
 		{
@@ -843,7 +843,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)4205)
+		 DispId(4205)
 		]
 		public virtual bool OptionSaveAllProperties
 		{
@@ -868,7 +868,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)4206)
+		 DispId(4206)
 		]
 		public virtual bool AutoFrameRate
 		{
@@ -893,7 +893,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)41)
+		 DispId(41)
 		]
 		public virtual int CtlWidth
 		{
@@ -918,7 +918,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)42)
+		 DispId(42)
 		]
 		public virtual int CtlHeight
 		{
@@ -944,7 +944,7 @@ namespace AxisDigitalLibrary
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
 		 ComAliasName("System.UInt32"),
-		 DispId((int)43)
+		 DispId(43)
 		]
 		public virtual System.Drawing.Color PointerColor
 		{
@@ -954,7 +954,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PointerColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)GetColorFromOleColor(ocx.PointerColor);
+				return GetColorFromOleColor(ocx.PointerColor);
 			}
 			
 			set
@@ -969,7 +969,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)44),
+		 DispId(44),
 		 ComAliasName("System.UInt32")
 		]
 		public virtual System.Drawing.Color PointerHighLightColor
@@ -980,7 +980,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("PointerHighLightColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)GetColorFromOleColor(ocx.PointerHighLightColor);
+				return GetColorFromOleColor(ocx.PointerHighLightColor);
 			}
 			
 			set
@@ -995,7 +995,7 @@ namespace AxisDigitalLibrary
 
 		[
 		 DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		 DispId((int)45)
+		 DispId(45)
 		]
 		public virtual isDigitalLibrary.TxiRotaryDesiredSpacing RotationDesiredSpacing
 		{
@@ -1037,7 +1037,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemData((int) index, (object) value);
+			ocx.SetOPCItemData(index, value);
 		}
 
 		public virtual bool GetOPCItemActive(int index)
@@ -1046,7 +1046,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = (bool) ocx.GetOPCItemActive((int) index);
+			bool retVal = ocx.GetOPCItemActive(index);
 			return retVal;
 		}
 
@@ -1056,8 +1056,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = (string) ocx.GetOPCItemGroupName((int) index);
-			return (string) retVal;
+			string retVal = ocx.GetOPCItemGroupName(index);
+			return retVal;
 		}
 
 		public virtual void SetOPCItemGroupName(int index, string value)
@@ -1066,7 +1066,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemGroupName((int) index, (string) value);
+			ocx.SetOPCItemGroupName(index, value);
 		}
 
 		public virtual void OPCDeleteItem(int index)
@@ -1075,7 +1075,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCDeleteItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCDeleteItem((int) index);
+			ocx.OPCDeleteItem(index);
 		}
 
 		public virtual void OPCItemActivateSuspend(int index)
@@ -1084,7 +1084,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemActivateSuspend", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCItemActivateSuspend((int) index);
+			ocx.OPCItemActivateSuspend(index);
 		}
 
 		public virtual object GetBytesPNG(int compression)
@@ -1093,8 +1093,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = (object) ocx.GetBytesPNG((int) compression);
-			return (object) retVal;
+			object retVal = ocx.GetBytesPNG(compression);
+			return retVal;
 		}
 
 		public virtual void SaveImageToPNG(string fileName, int compression)
@@ -1103,7 +1103,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveImageToPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SaveImageToPNG((string) fileName, (int) compression);
+			ocx.SaveImageToPNG(fileName, compression);
 		}
 
 		public virtual string GetOPCItemPropertyName(int index)
@@ -1112,8 +1112,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = (string) ocx.GetOPCItemPropertyName((int) index);
-			return (string) retVal;
+			string retVal = ocx.GetOPCItemPropertyName(index);
+			return retVal;
 		}
 
 		public virtual bool GetOPCItemAutoConnect(int index)
@@ -1122,7 +1122,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = (bool) ocx.GetOPCItemAutoConnect((int) index);
+			bool retVal = ocx.GetOPCItemAutoConnect(index);
 			return retVal;
 		}
 
@@ -1132,8 +1132,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = (int) ocx.GetOPCItemUpdateRate((int) index);
-			return (int) retVal;
+			int retVal = ocx.GetOPCItemUpdateRate(index);
+			return retVal;
 		}
 
 		public virtual void SetOPCItemComputerName(int index, string value)
@@ -1142,7 +1142,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemComputerName((int) index, (string) value);
+			ocx.SetOPCItemComputerName(index, value);
 		}
 
 		public virtual void SetOPCItemServerName(int index, string value)
@@ -1151,7 +1151,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemServerName((int) index, (string) value);
+			ocx.SetOPCItemServerName(index, value);
 		}
 
 		public virtual void SetOPCItemItemName(int index, string value)
@@ -1160,7 +1160,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemItemName((int) index, (string) value);
+			ocx.SetOPCItemItemName(index, value);
 		}
 
 		public virtual void SetOPCItemPropertyName(int index, string value)
@@ -1169,7 +1169,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemPropertyName((int) index, (string) value);
+			ocx.SetOPCItemPropertyName(index, value);
 		}
 
 		public virtual void SetOPCItemAutoConnect(int index, bool value)
@@ -1178,7 +1178,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemAutoConnect((int) index, (bool) value);
+			ocx.SetOPCItemAutoConnect(index, value);
 		}
 
 		public virtual void SetOPCItemUpdateRate(int index, int value)
@@ -1187,7 +1187,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetOPCItemUpdateRate((int) index, (int) value);
+			ocx.SetOPCItemUpdateRate(index, value);
 		}
 
 		public virtual void OPCItemLoaded(int index)
@@ -1196,7 +1196,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemLoaded", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCItemLoaded((int) index);
+			ocx.OPCItemLoaded(index);
 		}
 
 		public virtual int GetObjectPointer()
@@ -1205,8 +1205,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = (int) ocx.GetObjectPointer();
-			return (int) retVal;
+			int retVal = ocx.GetObjectPointer();
+			return retVal;
 		}
 
 		public virtual object GetBytesJPEG(int compression, bool progressive)
@@ -1215,8 +1215,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = (object) ocx.GetBytesJPEG((int) compression, (bool) progressive);
-			return (object) retVal;
+			object retVal = ocx.GetBytesJPEG(compression, progressive);
+			return retVal;
 		}
 
 		public virtual void SavePropertiesToFile(string fileName)
@@ -1225,7 +1225,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SavePropertiesToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SavePropertiesToFile((string) fileName);
+			ocx.SavePropertiesToFile(fileName);
 		}
 
 		public virtual void LoadPropertiesFromFile(string fileName)
@@ -1234,7 +1234,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("LoadPropertiesFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.LoadPropertiesFromFile((string) fileName);
+			ocx.LoadPropertiesFromFile(fileName);
 		}
 
 		public virtual void iPaintToDC(int x, int y, bool transparent, int dC)
@@ -1243,7 +1243,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("iPaintToDC", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.iPaintToDC((int) x, (int) y, (bool) transparent, (int) dC);
+			ocx.iPaintToDC(x, y, transparent, dC);
 		}
 
 		public virtual void OPCItemUpdateResume(int index)
@@ -1252,7 +1252,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemUpdateResume", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCItemUpdateResume((int) index);
+			ocx.OPCItemUpdateResume(index);
 		}
 
 		public virtual void OPCItemUpdateSuspend(int index)
@@ -1261,7 +1261,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemUpdateSuspend", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCItemUpdateSuspend((int) index);
+			ocx.OPCItemUpdateSuspend(index);
 		}
 
 		public virtual object GetOPCItemData(int index)
@@ -1270,8 +1270,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = (object) ocx.GetOPCItemData((int) index);
-			return (object) retVal;
+			object retVal = ocx.GetOPCItemData(index);
+			return retVal;
 		}
 
 		public virtual short GetOPCItemQuality(int index)
@@ -1280,8 +1280,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short retVal = (short) ocx.GetOPCItemQuality((int) index);
-			return (short) retVal;
+			short retVal = ocx.GetOPCItemQuality(index);
+			return retVal;
 		}
 
 		public virtual double GetOPCItemTimeStamp(int index)
@@ -1290,8 +1290,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal = (double) ocx.GetOPCItemTimeStamp((int) index);
-			return (double) retVal;
+			double retVal = ocx.GetOPCItemTimeStamp(index);
+			return retVal;
 		}
 
 		public virtual void ShowPropertyEditor()
@@ -1309,7 +1309,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SetPositionNoEvent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SetPositionNoEvent((int) value);
+			ocx.SetPositionNoEvent(value);
 		}
 
 		public virtual void RepaintAll()
@@ -1363,7 +1363,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveImageToBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SaveImageToBitmap((string) fileName);
+			ocx.SaveImageToBitmap(fileName);
 		}
 
 		public virtual void SaveImageToMetaFile(string fileName)
@@ -1372,7 +1372,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveImageToMetaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SaveImageToMetaFile((string) fileName);
+			ocx.SaveImageToMetaFile(fileName);
 		}
 
 		public virtual void SaveImageToJPEG(string fileName, int compression, bool progressive)
@@ -1381,7 +1381,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveImageToJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.SaveImageToJPEG((string) fileName, (int) compression, (bool) progressive);
+			ocx.SaveImageToJPEG(fileName, compression, progressive);
 		}
 
 		public virtual int OPCAddItem()
@@ -1390,8 +1390,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = (int) ocx.OPCAddItem();
-			return (int) retVal;
+			int retVal = ocx.OPCAddItem();
+			return retVal;
 		}
 
 		public virtual int OPCItemCount()
@@ -1400,8 +1400,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = (int) ocx.OPCItemCount();
-			return (int) retVal;
+			int retVal = ocx.OPCItemCount();
+			return retVal;
 		}
 
 		public virtual void OPCRemoveAllItems()
@@ -1419,7 +1419,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemActivate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCItemActivate((int) index);
+			ocx.OPCItemActivate(index);
 		}
 
 		public virtual void OPCItemDeactivate(int index)
@@ -1428,7 +1428,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemDeactivate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.OPCItemDeactivate((int) index);
+			ocx.OPCItemDeactivate(index);
 		}
 
 		public virtual string GetOPCItemComputerName(int index)
@@ -1437,8 +1437,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = (string) ocx.GetOPCItemComputerName((int) index);
-			return (string) retVal;
+			string retVal = ocx.GetOPCItemComputerName(index);
+			return retVal;
 		}
 
 		public virtual string GetOPCItemServerName(int index)
@@ -1447,8 +1447,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = (string) ocx.GetOPCItemServerName((int) index);
-			return (string) retVal;
+			string retVal = ocx.GetOPCItemServerName(index);
+			return retVal;
 		}
 
 		public virtual string GetOPCItemItemName(int index)
@@ -1457,8 +1457,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = (string) ocx.GetOPCItemItemName((int) index);
-			return (string) retVal;
+			string retVal = ocx.GetOPCItemItemName(index);
+			return retVal;
 		}
 
 		public virtual void AboutBox()
@@ -1476,8 +1476,8 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPositionLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = (string) ocx.GetPositionLabel((int) index);
-			return (string) retVal;
+			string retVal = ocx.GetPositionLabel(index);
+			return retVal;
 		}
 
 		protected override void CreateSink()
