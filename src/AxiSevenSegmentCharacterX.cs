@@ -62,7 +62,7 @@ namespace AxisDigitalLibrary {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("BackGroundColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BackGroundColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.BackGroundColor = GetOleColorFromColor(value);
             }
         }
         
@@ -114,7 +114,7 @@ namespace AxisDigitalLibrary {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("SegmentColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.SegmentColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.SegmentColor = GetOleColorFromColor(value);
             }
         }
         
@@ -427,7 +427,7 @@ namespace AxisDigitalLibrary {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("SegmentOffColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.SegmentOffColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.SegmentOffColor = GetOleColorFromColor(value);
             }
         }
         
@@ -757,7 +757,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.ocx.GetOPCItemTimeStamp(index)));
+            double ret = this.ocx.GetOPCItemTimeStamp(index);
             return ret;
         }
         

@@ -594,7 +594,7 @@ namespace AxisDigitalLibrary
         public virtual double GetOPCItemTimeStamp(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            double ret = (double)ocx.GetOPCItemTimeStamp(index);
+            double ret = ocx.GetOPCItemTimeStamp(index);
             return ret;
         }
 

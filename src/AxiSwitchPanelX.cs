@@ -108,7 +108,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PanelFontInactive", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(System.Windows.Forms.AxHost.GetFontFromIFont(ocx.PanelFontInactive)));
+                return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.PanelFontInactive);
             }
             set 
             {
@@ -131,7 +131,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PanelFontActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(System.Windows.Forms.AxHost.GetFontFromIFont(ocx.PanelFontActive)));
+                return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.PanelFontActive);
             }
             set 
             {
@@ -162,7 +162,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PanelBackGroundColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PanelBackGroundColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.PanelBackGroundColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -296,7 +296,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("KnobOuterColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.KnobOuterColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.KnobOuterColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -319,7 +319,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("KnobInnerColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.KnobInnerColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.KnobInnerColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -342,7 +342,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("KnobHandleColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.KnobHandleColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.KnobHandleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -497,7 +497,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BackGroundColorTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.BackGroundColorTop = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.BackGroundColorTop = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -520,7 +520,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BackGroundColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.BackGroundColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.BackGroundColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -633,7 +633,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PanelFontInactiveColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PanelFontInactiveColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.PanelFontInactiveColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -656,7 +656,7 @@ namespace AxisDigitalLibrary {
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PanelFontActiveColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PanelFontActiveColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                ocx.PanelFontActiveColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -820,7 +820,7 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = ((double)(ocx.GetOPCItemTimeStamp(index)));
+            double returnValue = ocx.GetOPCItemTimeStamp(index);
             return returnValue;
         }
         
