@@ -705,8 +705,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetBytesJPEG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetBytesJPEG(compression, progressive);
-            return ret;
+            return this.ocx.GetBytesJPEG(compression, progressive);
         }
         
         public virtual void SavePropertiesToFile(string fileName) {
@@ -741,24 +740,21 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetOPCItemData(index);
-            return ret;
+            return this.ocx.GetOPCItemData(index);
         }
         
         public virtual short GetOPCItemQuality(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemQuality", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.GetOPCItemQuality(index);
-            return ret;
+            return this.ocx.GetOPCItemQuality(index);
         }
         
         public virtual double GetOPCItemTimeStamp(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = this.ocx.GetOPCItemTimeStamp(index);
-            return ret;
+            return this.ocx.GetOPCItemTimeStamp(index);
         }
         
         public virtual void SetOPCItemData(int index, object value) {
@@ -772,8 +768,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetOPCItemActive(index);
-            return ret;
+            return this.ocx.GetOPCItemActive(index);
         }
         
         public virtual void iPaintToDC(int x, int y, bool transparent, int dC) {
@@ -787,8 +782,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("ConvertCharacterToValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            isDigitalLibrary.TxSevenSegmentCharacter ret = this.ocx.ConvertCharacterToValue(aChar);
-            return ret;
+            return this.ocx.ConvertCharacterToValue(aChar);
         }
         
         public virtual void SetSegmentBits(int value) {
@@ -802,8 +796,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemGroupName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetOPCItemGroupName(index);
-            return ret;
+            return this.ocx.GetOPCItemGroupName(index);
         }
         
         public virtual void SetOPCItemGroupName(int index, string value) {
@@ -831,8 +824,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetBytesPNG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetBytesPNG(compression);
-            return ret;
+            return this.ocx.GetBytesPNG(compression);
         }
         
         public virtual void SaveImageToPNG(string fileName, int compression) {
@@ -888,16 +880,14 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("OPCAddItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.OPCAddItem();
-            return ret;
+            return this.ocx.OPCAddItem();
         }
         
         public virtual int OPCItemCount() {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("OPCItemCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.OPCItemCount();
-            return ret;
+            return this.ocx.OPCItemCount();
         }
         
         public virtual void OPCRemoveAllItems() {
@@ -925,48 +915,42 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemComputerName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetOPCItemComputerName(index);
-            return ret;
+            return this.ocx.GetOPCItemComputerName(index);
         }
         
         public virtual string GetOPCItemServerName(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemServerName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetOPCItemServerName(index);
-            return ret;
+            return this.ocx.GetOPCItemServerName(index);
         }
         
         public virtual string GetOPCItemItemName(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemItemName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetOPCItemItemName(index);
-            return ret;
+            return this.ocx.GetOPCItemItemName(index);
         }
         
         public virtual string GetOPCItemPropertyName(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemPropertyName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetOPCItemPropertyName(index);
-            return ret;
+            return this.ocx.GetOPCItemPropertyName(index);
         }
         
         public virtual bool GetOPCItemAutoConnect(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemAutoConnect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetOPCItemAutoConnect(index);
-            return ret;
+            return this.ocx.GetOPCItemAutoConnect(index);
         }
         
         public virtual int GetOPCItemUpdateRate(int index) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetOPCItemUpdateRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetOPCItemUpdateRate(index);
-            return ret;
+            return this.ocx.GetOPCItemUpdateRate(index);
         }
         
         public virtual void SetOPCItemComputerName(int index, string value) {
@@ -1022,8 +1006,7 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetObjectPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetObjectPointer();
-            return ret;
+            return this.ocx.GetObjectPointer();
         }
         
         public virtual void AboutBox() {
@@ -1058,16 +1041,14 @@ namespace AxisDigitalLibrary {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetCharacterWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetCharacterWidth();
-            return ret;
+            return this.ocx.GetCharacterWidth();
         }
         
         public virtual int GetCharacterHeight() {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetCharacterHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetCharacterHeight();
-            return ret;
+            return this.ocx.GetCharacterHeight();
         }
         
         protected override void CreateSink() {

@@ -578,24 +578,21 @@ namespace AxisDigitalLibrary
         public virtual object GetOPCItemData(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            object ret = ocx.GetOPCItemData(index);
-            return ret;
+            return ocx.GetOPCItemData(index);
         }
 
 
         public virtual short GetOPCItemQuality(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short ret = ocx.GetOPCItemQuality(index);
-            return ret;
+            return ocx.GetOPCItemQuality(index);
         }
 
 
         public virtual double GetOPCItemTimeStamp(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            double ret = ocx.GetOPCItemTimeStamp(index);
-            return ret;
+            return ocx.GetOPCItemTimeStamp(index);
         }
 
 
@@ -609,16 +606,14 @@ namespace AxisDigitalLibrary
         public virtual bool GetOPCItemActive(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            bool ret = ocx.GetOPCItemActive(index);
-            return ret;
+            return ocx.GetOPCItemActive(index);
         }
 
 
         public virtual string GetOPCItemGroupName(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string ret = ocx.GetOPCItemGroupName(index);
-            return ret;
+            return ocx.GetOPCItemGroupName(index);
         }
 
 
@@ -646,8 +641,7 @@ namespace AxisDigitalLibrary
         public virtual object GetBytesPNG(int compression)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            object ret = ocx.GetBytesPNG(compression);
-            return ret;
+            return ocx.GetBytesPNG(compression);
         }
 
 
@@ -696,16 +690,14 @@ namespace AxisDigitalLibrary
         public virtual int OPCAddItem()
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            int ret = ocx.OPCAddItem();
-            return ret;
+            return ocx.OPCAddItem();
         }
 
 
         public virtual int OPCItemCount()
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            int ret = ocx.OPCItemCount();
-            return ret;
+            return ocx.OPCItemCount();
         }
 
 
@@ -733,48 +725,42 @@ namespace AxisDigitalLibrary
         public virtual string GetOPCItemComputerName(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string ret = ocx.GetOPCItemComputerName(index);
-            return ret;
+            return ocx.GetOPCItemComputerName(index);
         }
 
 
         public virtual string GetOPCItemServerName(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string ret = ocx.GetOPCItemServerName(index);
-            return ret;
+            return ocx.GetOPCItemServerName(index);
         }
 
 
         public virtual string GetOPCItemItemName(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string ret = ocx.GetOPCItemItemName(index);
-            return ret;
+            return ocx.GetOPCItemItemName(index);
         }
 
 
         public virtual string GetOPCItemPropertyName(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string ret = ocx.GetOPCItemPropertyName(index);
-            return ret;
+            return ocx.GetOPCItemPropertyName(index);
         }
 
 
         public virtual bool GetOPCItemAutoConnect(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            bool ret = ocx.GetOPCItemAutoConnect(index);
-            return ret;
+            return ocx.GetOPCItemAutoConnect(index);
         }
 
 
         public virtual int GetOPCItemUpdateRate(int index)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            int ret = ocx.GetOPCItemUpdateRate(index);
-            return ret;
+            return ocx.GetOPCItemUpdateRate(index);
         }
 
 
@@ -830,16 +816,14 @@ namespace AxisDigitalLibrary
         public virtual int GetObjectPointer()
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            int ret = ocx.GetObjectPointer();
-            return ret;
+            return ocx.GetObjectPointer();
         }
 
 
         public virtual object GetBytesJPEG(int compression, bool progressive)
         {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            object ret = ocx.GetBytesJPEG(compression, progressive);
-            return ret;
+            return ocx.GetBytesJPEG(compression, progressive);
         }
 
 

@@ -768,8 +768,7 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetObjectPointer();
-            return returnValue;
+            return ocx.GetObjectPointer();
         }
         
         public virtual void ShowPropertyEditor() {
@@ -804,24 +803,21 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ocx.GetOPCItemData(index);
-            return returnValue;
+            return ocx.GetOPCItemData(index);
         }
         
         public virtual short GetOPCItemQuality(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemQuality", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetOPCItemQuality(index);
-            return returnValue;
+            return ocx.GetOPCItemQuality(index);
         }
         
         public virtual double GetOPCItemTimeStamp(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = ocx.GetOPCItemTimeStamp(index);
-            return returnValue;
+            return ocx.GetOPCItemTimeStamp(index);
         }
         
         public virtual void SetOPCItemData(int index, object value) {
@@ -835,16 +831,14 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.GetOPCItemActive(index);
-            return returnValue;
+            return ocx.GetOPCItemActive(index);
         }
         
         public virtual string GetOPCItemGroupName(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemGroupName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetOPCItemGroupName(index);
-            return returnValue;
+            return ocx.GetOPCItemGroupName(index);
         }
         
         public virtual void SetOPCItemGroupName(int index, string value) {
@@ -872,8 +866,7 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesPNG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ocx.GetBytesPNG(compression);
-            return returnValue;
+            return ocx.GetBytesPNG(compression);
         }
         
         public virtual void SaveImageToPNG(string fileName, int compression) {
@@ -887,48 +880,42 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemComputerName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetOPCItemComputerName(index);
-            return returnValue;
+            return ocx.GetOPCItemComputerName(index);
         }
         
         public virtual string GetOPCItemServerName(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemServerName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetOPCItemServerName(index);
-            return returnValue;
+            return ocx.GetOPCItemServerName(index);
         }
         
         public virtual string GetOPCItemItemName(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemItemName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetOPCItemItemName(index);
-            return returnValue;
+            return ocx.GetOPCItemItemName(index);
         }
         
         public virtual string GetOPCItemPropertyName(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetOPCItemPropertyName(index);
-            return returnValue;
+            return ocx.GetOPCItemPropertyName(index);
         }
         
         public virtual bool GetOPCItemAutoConnect(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.GetOPCItemAutoConnect(index);
-            return returnValue;
+            return ocx.GetOPCItemAutoConnect(index);
         }
         
         public virtual int GetOPCItemUpdateRate(int index) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetOPCItemUpdateRate(index);
-            return returnValue;
+            return ocx.GetOPCItemUpdateRate(index);
         }
         
         public virtual void SetOPCItemComputerName(int index, string value) {
@@ -1005,8 +992,7 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesJPEG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ocx.GetBytesJPEG(compression, progressive);
-            return returnValue;
+            return ocx.GetBytesJPEG(compression, progressive);
         }
         
         public virtual void SavePropertiesToFile(string fileName) {
@@ -1062,16 +1048,14 @@ namespace AxisDigitalLibrary {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OPCAddItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.OPCAddItem();
-            return returnValue;
+            return ocx.OPCAddItem();
         }
         
         public virtual int OPCItemCount() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OPCItemCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.OPCItemCount();
-            return returnValue;
+            return ocx.OPCItemCount();
         }
         
         public virtual void OPCRemoveAllItems() {

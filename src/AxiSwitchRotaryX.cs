@@ -1046,8 +1046,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.GetOPCItemActive(index);
-			return retVal;
+			return ocx.GetOPCItemActive(index);
 		}
 
 		public virtual string GetOPCItemGroupName(int index)
@@ -1056,8 +1055,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetOPCItemGroupName(index);
-			return retVal;
+			return ocx.GetOPCItemGroupName(index);
 		}
 
 		public virtual void SetOPCItemGroupName(int index, string value)
@@ -1093,8 +1091,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = ocx.GetBytesPNG(compression);
-			return retVal;
+			return ocx.GetBytesPNG(compression);
 		}
 
 		public virtual void SaveImageToPNG(string fileName, int compression)
@@ -1112,8 +1109,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetOPCItemPropertyName(index);
-			return retVal;
+			return ocx.GetOPCItemPropertyName(index);
 		}
 
 		public virtual bool GetOPCItemAutoConnect(int index)
@@ -1122,8 +1118,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.GetOPCItemAutoConnect(index);
-			return retVal;
+			return ocx.GetOPCItemAutoConnect(index);
 		}
 
 		public virtual int GetOPCItemUpdateRate(int index)
@@ -1132,8 +1127,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetOPCItemUpdateRate(index);
-			return retVal;
+			return ocx.GetOPCItemUpdateRate(index);
 		}
 
 		public virtual void SetOPCItemComputerName(int index, string value)
@@ -1205,8 +1199,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetObjectPointer();
-			return retVal;
+			return ocx.GetObjectPointer();
 		}
 
 		public virtual object GetBytesJPEG(int compression, bool progressive)
@@ -1215,8 +1208,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = ocx.GetBytesJPEG(compression, progressive);
-			return retVal;
+			return ocx.GetBytesJPEG(compression, progressive);
 		}
 
 		public virtual void SavePropertiesToFile(string fileName)
@@ -1270,8 +1262,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = ocx.GetOPCItemData(index);
-			return retVal;
+			return ocx.GetOPCItemData(index);
 		}
 
 		public virtual short GetOPCItemQuality(int index)
@@ -1280,8 +1271,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short retVal = ocx.GetOPCItemQuality(index);
-			return retVal;
+			return ocx.GetOPCItemQuality(index);
 		}
 
 		public virtual double GetOPCItemTimeStamp(int index)
@@ -1290,8 +1280,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal = ocx.GetOPCItemTimeStamp(index);
-			return retVal;
+			return ocx.GetOPCItemTimeStamp(index);
 		}
 
 		public virtual void ShowPropertyEditor()
@@ -1390,8 +1379,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.OPCAddItem();
-			return retVal;
+			return ocx.OPCAddItem();
 		}
 
 		public virtual int OPCItemCount()
@@ -1400,8 +1388,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.OPCItemCount();
-			return retVal;
+			return ocx.OPCItemCount();
 		}
 
 		public virtual void OPCRemoveAllItems()
@@ -1437,8 +1424,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetOPCItemComputerName(index);
-			return retVal;
+			return ocx.GetOPCItemComputerName(index);
 		}
 
 		public virtual string GetOPCItemServerName(int index)
@@ -1447,8 +1433,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetOPCItemServerName(index);
-			return retVal;
+			return ocx.GetOPCItemServerName(index);
 		}
 
 		public virtual string GetOPCItemItemName(int index)
@@ -1457,8 +1442,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetOPCItemItemName(index);
-			return retVal;
+			return ocx.GetOPCItemItemName(index);
 		}
 
 		public virtual void AboutBox()
@@ -1476,8 +1460,7 @@ namespace AxisDigitalLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPositionLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetPositionLabel(index);
-			return retVal;
+			return ocx.GetPositionLabel(index);
 		}
 
 		protected override void CreateSink()
