@@ -923,7 +923,7 @@ namespace AxisDigitalLibrary
         }
 
 
-        // Helper functions for event RaisingEvent
+        // Helpers that raise the events
 
         internal void RaiseOnOnValueChange(object sender, EventArgs e)
         {
